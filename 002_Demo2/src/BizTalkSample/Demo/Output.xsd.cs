@@ -1,0 +1,8 @@
+namespace Demo {
+    using System;
+    
+    
+    [Serializable()]
+    public sealed class Output : global::Microsoft.XLANGs.BaseTypes.SchemaBase {
+    }
+}

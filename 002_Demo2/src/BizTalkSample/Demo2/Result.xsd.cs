@@ -1,0 +1,8 @@
+namespace Demo2 {
+    using System;
+    
+    
+    [Serializable()]
+    public sealed class Result : global::Microsoft.XLANGs.BaseTypes.SchemaBase {
+    }
+}
