@@ -43,7 +43,7 @@ namespace WinSSISClient
             Microsoft.SqlServer.Dts.Runtime.Application daApp = new Microsoft.SqlServer.Dts.Runtime.Application();
 
             // Load the package
-            Package package = daApp.LoadPackage(@"C:\SSISDemo\SSISDemo\\ParentPackage.dtsx", null);
+            Package package = daApp.LoadPackage(@"C:\SSISDemo\SSISDemo\ParentPackage.dtsx", null);
 
             // Pass values into each parameter from your GUI
             Variables vars = package.Variables;
